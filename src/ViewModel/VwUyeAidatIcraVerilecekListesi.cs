@@ -27,14 +27,14 @@ namespace Alpha.UyeAidat.Model.ViewModel
         public double? GecikmeTutari { get; set; }
 
         /// <summary>
-        /// Computed and not stored. Lifted addition gives null if either part is null, so 100 plus
-        /// a null penalty gives null rather than 100.
+        /// Computed and not stored: the assessed amount plus the late penalty, a missing amount
+        /// counting as zero, so 100 with no penalty gives 100.
         /// </summary>
         public double? ToplamTutar
         {
             get
             {
-                return GecikmeTutari + TahakkukTutari;
+                return (GecikmeTutari ?? 0) + (TahakkukTutari ?? 0);
             }
         }
 
