@@ -14,8 +14,9 @@ Validator.TryValidateObject(bos, new ValidationContext(bos), hatalar, true);
 hatalar.ForEach(hata => Console.WriteLine($"  rejected: {hata.ErrorMessage}"));
 
 var tip = new UyeAidatTahakkukTip { Kod = "AID", Aciklama = "Yıllık aidat" };
+var parcalanmamis = new UyeAidatParcalamaTip { Kod = "YOK", Aciklama = "Parçalanmamış" };
 var kismi = new UyeAidatParcalamaTip { Kod = "KISMI", Aciklama = "Kısmi tahakkuk" };
-db.AddRange(tip, kismi);
+db.AddRange(tip, parcalanmamis, kismi);
 db.SaveChanges();
 db.AddRange(
     new UyeAidatDereceUcret { TahakkukTipId = tip.Id, DereceId = 1, Ucret = 2400 },
@@ -25,7 +26,7 @@ db.AddRange(
 var aidat = new UyeAidatTahakkuk
 {
     TahakkukNo = "2026-0001", SicilId = 1001, TahakkukTipId = tip.Id, TahakkukTarihi = new DateTime(2026, 1, 15),
-    TahakkukTutari = 2400, ParcalanmaTipId = kismi.Id, TahakkukTur = (int)TahakkukTur.Aidatlar
+    TahakkukTutari = 2400, ParcalanmaTipId = parcalanmamis.Id, TahakkukTur = (int)TahakkukTur.Aidatlar
 };
 db.Add(aidat);
 db.SaveChanges();
